@@ -130,11 +130,12 @@ public sealed class PageClient
             else if (type is not ("submit" or "button" or "image"))
                 fields[name] = field.GetAttribute("value") ?? "";
         }
+        // A ticked box ("on") sends its value attribute, as a browser does.
         foreach ((string id, string? value) in changes)
             if (value == null)
                 fields.Remove(NamePrefix + id);
             else
-                fields[NamePrefix + id] = value;
+                fields[NamePrefix + id] = value == "on" ? Document.QuerySelector($"input[name='{NamePrefix + id}']")?.GetAttribute("value") ?? value : value;
         return fields;
     }
 
