@@ -1,4 +1,5 @@
 using System.Net;
+using System.Net.Http.Json;
 using AngleSharp.Dom;
 using AngleSharp.Html.Parser;
 
@@ -51,6 +52,14 @@ public sealed class PageClient
     public List<string[]> Grid(string id) => Find(id)?.QuerySelectorAll("tr").Skip(1)
         .Select(row => row.QuerySelectorAll("td").Select(cell => cell.QuerySelector("input")?.GetAttribute("value") ?? cell.TextContent).ToArray())
         .ToList() ?? new();
+
+    /// <summary>What the page method Getrno suggests, asked as the autocomplete asks it.</summary>
+    public async Task<string[]> Suggest(string prefixText, int count)
+    {
+        HttpResponseMessage response = await http.PostAsJsonAsync(page + "/Getrno", new { prefixText, count });
+        response.EnsureSuccessStatusCode();
+        return (await response.Content.ReadFromJsonAsync<Dictionary<string, string[]>>())!["d"];
+    }
 
     /// <summary>What __doPostBack(target, argument) sends, after the fields are changed as given (null: unticked).</summary>
     public Task PostBack(string target, string argument = "", params (string Id, string? Value)[] changes)
