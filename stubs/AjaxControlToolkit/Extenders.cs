@@ -33,18 +33,18 @@ function acPopup(targetId, popupId) {
         popup.style.left = target.offsetLeft + 'px';
         popup.style.top = (target.offsetTop + target.offsetHeight) + 'px';
         popup.style.display = 'block';
-        acPopup.open = popupId;
+        window.acPopupOpen = popupId;
     }
     target.parentNode.style.position = 'relative';
     popup.style.position = 'absolute';
     popup.style.zIndex = 1000;
-    if (acPopup.open == popupId) show(); else popup.style.display = 'none';
+    if (window.acPopupOpen == popupId) show(); else popup.style.display = 'none';
     target.addEventListener('click', show);
     target.addEventListener('focus', show);
     document.addEventListener('click', function (e) {
         if (!document.body.contains(popup) || target.contains(e.target) || popup.contains(e.target)) return;
         popup.style.display = 'none';
-        if (acPopup.open == popupId) acPopup.open = null;
+        if (window.acPopupOpen == popupId) window.acPopupOpen = null;
     });
 }
 function acFilter(targetId, types, validChars) {
@@ -64,6 +64,7 @@ function acComplete(targetId, servicePath, serviceMethod, minimumPrefixLength, i
     var list = document.createElement('div'), cache = {}, timer;
     list.className = listCss;
     list.style.cssText = 'position: absolute; display: none; z-index: 1000; background: white; border: 1px solid #999; cursor: pointer;';
+    target.parentNode.style.position = 'relative';
     target.parentNode.insertBefore(list, target.nextSibling);
     target.setAttribute('autocomplete', 'off');
     function show(values) {
