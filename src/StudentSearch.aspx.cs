@@ -393,10 +393,13 @@ public partial class HostelMod_StudentSearch : System.Web.UI.Page
     protected void txtFromDate2_TextChanged(object sender, EventArgs e) { CheckDateBox(txtFromDate2, txtFromDate2, txtToDate2); }
     protected void txtToDate2_TextChanged(object sender, EventArgs e) { CheckDateBox(txtToDate2, txtFromDate2, txtToDate2); }
 
-    // A changed date box that is not dd/MM/yyyy, or that puts From after To, gets today's date back.
+    // In its panel's partial post-back, a changed date box that is not dd/MM/yyyy, or that puts From after To,
+    // gets today's date back. A full post-back (script off) leaves the range to Go.
     private void CheckDateBox(TextBox box, TextBox from, TextBox to)
     {
         DateTime first, last;
+        if (!ScriptManager1.IsInAsyncPostBack)
+            return;
         string reason = !TryDate(box.Text, out first) ? "Enter the date as dd/MM/yyyy"
             : TryDate(from.Text, out first) && TryDate(to.Text, out last) && first > last ? "From Date must not be after To Date" : null;
         if (reason == null)
@@ -450,9 +453,10 @@ public partial class HostelMod_StudentSearch : System.Web.UI.Page
             list.SelectedValue = Convert.ToString(selected);
     }
 
+    // In the partial post-back, a full room is refused at once; a full post-back leaves it to RoomTransfer.
     protected void Cbo_Room_SelectedIndexChanged(object sender, EventArgs e)
     {
-        if (Cbo_Room.SelectedIndex <= 0 || HasFreeBed(Cbo_Room.SelectedValue))
+        if (!ScriptManager1.IsInAsyncPostBack || Cbo_Room.SelectedIndex <= 0 || HasFreeBed(Cbo_Room.SelectedValue))
             return;
         Cbo_Room.SelectedIndex = 0;
         Tell("The selected room is full");
@@ -466,7 +470,7 @@ public partial class HostelMod_StudentSearch : System.Web.UI.Page
     protected void txtdate_TextChanged(object sender, EventArgs e)
     {
         DateTime date;
-        if (TryDate(txtdate.Text, out date) && date <= DateTime.Today)
+        if (!ScriptManager1.IsInAsyncPostBack || TryDate(txtdate.Text, out date) && date <= DateTime.Today)
             return;
         txtdate.Text = ShowDate(DateTime.Today);
         Tell("Enter the date as dd/MM/yyyy, not after today");
