@@ -49,7 +49,7 @@ public sealed class PageClient
         .Select(box => (Document.QuerySelector($"label[for='{box.Id}']")!.TextContent, box.HasAttribute("checked"))).ToList() ?? new();
 
     /// <summary>A grid's rows below its header: each cell's text, or its button's caption.</summary>
-    public List<string[]> Grid(string id) => Find(id)?.QuerySelectorAll("tr").Skip(1)
+    public List<string[]> Grid(string id) => (Find(id)?.QuerySelector("table") ?? Find(id))?.QuerySelectorAll("tr").Skip(1)
         .Select(row => row.QuerySelectorAll("td").Select(cell => cell.QuerySelector("input")?.GetAttribute("value") ?? cell.TextContent).ToArray())
         .ToList() ?? new();
 

@@ -183,7 +183,7 @@ namespace FarPoint.Web.Spread
     {
     }
 
-    /// <summary>The grid. It renders its first sheet: a header row of column labels, then one row a record.</summary>
+    /// <summary>The grid: a box holding its first sheet as a table, a header row of column labels, then one row a record.</summary>
     public class FpSpread : WebControl, IPostBackEventHandler
     {
         private readonly SheetViewCollection sheets = new SheetViewCollection();
@@ -251,6 +251,11 @@ namespace FarPoint.Web.Spread
         protected override void RenderContents(HtmlTextWriter writer)
         {
             SheetView sheet = sheets[0];
+            // The sheet's own table sits in one cell at the top of the grid's box, whatever the box's height.
+            writer.RenderBeginTag(HtmlTextWriterTag.Tr);
+            writer.AddStyleAttribute(HtmlTextWriterStyle.VerticalAlign, "top");
+            writer.RenderBeginTag(HtmlTextWriterTag.Td);
+            writer.RenderBeginTag(HtmlTextWriterTag.Table);
             writer.RenderBeginTag(HtmlTextWriterTag.Tr);
             foreach (Column column in sheet.Columns)
             {
@@ -288,6 +293,9 @@ namespace FarPoint.Web.Spread
                 }
                 writer.RenderEndTag();
             }
+            writer.RenderEndTag();
+            writer.RenderEndTag();
+            writer.RenderEndTag();
         }
     }
 }
