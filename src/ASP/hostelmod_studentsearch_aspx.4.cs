@@ -28,7 +28,8 @@ namespace ASP {
             // The page's script block: valid2, valid1, keyvalue and myFunction1.
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(0, 2045, true));
             @__parser.AddParsedSubObject(this.__BuildControlScriptManager1());
-            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    <center>\r\n        <table class=\"maintablestyle\">\r\n            <tr>\r\n                <td>\r\n                    "));
+            // The filter table: each caption, then its panel.
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(2045, 111, true));
             @__parser.AddParsedSubObject(this.__BuildControllbl_collegename());
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                </td>\r\n                <td>\r\n                    "));
             @__parser.AddParsedSubObject(this.__BuildControlUpdatePanel5());
@@ -48,7 +49,8 @@ namespace ASP {
             @__parser.AddParsedSubObject(this.__BuildControllbl_roomname());
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                </td>\r\n                <td>\r\n                    "));
             @__parser.AddParsedSubObject(this.__BuildControlUpp8());
-            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                </td>\r\n            </tr>\r\n        </table>\r\n        <table class=\"maintablestyle\">\r\n            <tr>\r\n                <td>\r\n                    "));
+            // The search table.
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(2156, 155, true));
             @__parser.AddParsedSubObject(this.__BuildControllblnum());
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                </td>\r\n                <td>\r\n                    "));
             @__parser.AddParsedSubObject(this.__BuildControlddlrollno());
@@ -58,7 +60,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(this.__BuildControlautocomplete_rollno());
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                </td>\r\n                <td>\r\n                    "));
             @__parser.AddParsedSubObject(this.__BuildControlbtn_go());
-            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                </td>\r\n            </tr>\r\n        </table>\r\n        "));
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(2311, 66, true));
             @__parser.AddParsedSubObject(this.__BuildControldivtable());
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        <br />\r\n        "));
             @__parser.AddParsedSubObject(this.__BuildControllbprint());
