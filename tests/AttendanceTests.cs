@@ -14,8 +14,7 @@ public class AttendanceTests
     // Arun Kumar's popup behind the given button column: 10 Attendance, 11 Mess, 12 In/Out.
     private async Task<PageClient> Opened(int column)
     {
-        PageClient page = await new PageClient(site).Open();
-        await page.Click("btn_go");
+        PageClient page = await new PageClient(site).Listed();
         await page.PostBack("Fpload1", "0," + column);
         return page;
     }

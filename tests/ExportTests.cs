@@ -13,17 +13,10 @@ public class ExportTests
         site.ResetData();
     }
 
-    private async Task<PageClient> Listed()
-    {
-        PageClient page = await new PageClient(site).Open();
-        await page.Click("btn_go");
-        return page;
-    }
-
     [Fact]
     public async Task ExportSendsTheListAsAnXlsxAttachment()
     {
-        PageClient page = await Listed();
+        PageClient page = await new PageClient(site).Listed();
         HttpResponseMessage response = await page.Submit("btn_excel", ("txtexcelname", " Hostel list "));
         Assert.Equal("Hostel list.xlsx", response.Content.Headers.ContentDisposition?.FileName?.Trim('"'));
         List<IDictionary<string, object>> rows = MiniExcel.Query(new MemoryStream(await response.Content.ReadAsByteArrayAsync()), true)
@@ -35,7 +28,7 @@ public class ExportTests
     [Fact]
     public async Task ExportWithoutAReportNameAsksForOne()
     {
-        PageClient page = await Listed();
+        PageClient page = await new PageClient(site).Listed();
         await page.Click("btn_excel", ("txtexcelname", "  "));
         Assert.Equal("Please Enter Your Report Name", page.Text("lbprint"));
     }
@@ -43,7 +36,7 @@ public class ExportTests
     [Fact]
     public async Task PrintRendersTheListWithItsHeading()
     {
-        PageClient page = await Listed();
+        PageClient page = await new PageClient(site).Listed();
         await page.Click("btnprintmaster");
         Assert.Equal("Student Details", page.Text("Printcontrol_lblheading"));
         Assert.Equal(new[] { "S.No", "Roll No", "Reg No", "Student Name", "Course", "Hostel", "Building", "Floor", "Room" },

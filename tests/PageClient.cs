@@ -34,6 +34,14 @@ public sealed class PageClient
         return this;
     }
 
+    /// <summary>The page after Go on first load: every hostel student listed.</summary>
+    public async Task<PageClient> Listed()
+    {
+        await Open();
+        await Click("btn_go");
+        return this;
+    }
+
     public IElement? Find(string id) => Document.GetElementById(IdPrefix + id);
 
     public bool Shown(string id) => Find(id) != null;

@@ -11,17 +11,10 @@ public class PopupTests
         site.ResetData();
     }
 
-    private async Task<PageClient> Listed()
-    {
-        PageClient page = await new PageClient(site).Open();
-        await page.Click("btn_go");
-        return page;
-    }
-
     [Fact]
     public async Task CellClickShowsThatRowsBasicDetails()
     {
-        PageClient page = await Listed();
+        PageClient page = await new PageClient(site).Listed();
         await page.PostBack("Fpload1", "0,3");
         Assert.Equal(new[] { "Arun Kumar", "Arts College", "21AR001", "REG1001", "Kumar", "B.A. English", "Boys Hostel", "9840000001", "A101",
                 "A Ground", "Block A", "Male", "14/05/2003", "arun@example.com", "12 North Street, Madurai" },
@@ -37,7 +30,7 @@ public class PopupTests
     [Fact]
     public async Task ViewListsTheRoomTransfersNewestFirst()
     {
-        PageClient page = await Listed();
+        PageClient page = await new PageClient(site).Listed();
         await page.PostBack("Fpload1", "0,9");
         Assert.Equal("Arun Kumar", page.Text("lblstudtxt2"));
         Assert.Equal(new[]
@@ -55,7 +48,7 @@ public class PopupTests
     [Fact]
     public async Task EachButtonOpensItsPopupForTheRowsStudentAndCloseHidesIt()
     {
-        PageClient page = await Listed();
+        PageClient page = await new PageClient(site).Listed();
         string today = DateTime.Today.ToString("dd/MM/yyyy"), first = DateTime.Today.AddDays(1 - DateTime.Today.Day).ToString("dd/MM/yyyy");
         foreach ((int column, string popup, string name, string from, string to, string close) in new[]
         {

@@ -16,8 +16,7 @@ public class SearchTests
     [Fact]
     public async Task GoListsEveryHostelStudentByRollNumber()
     {
-        PageClient page = await new PageClient(site).Open();
-        await page.Click("btn_go");
+        PageClient page = await new PageClient(site).Listed();
         Assert.Equal(new[] { "1", "21AR001", "REG1001", "Arun Kumar", "B.A. English", "Boys Hostel", "Block A", "A Ground", "A101",
             "View", "Attendance", "Mess", "In/Out", "Transfer" }, page.Grid("Fpload1")[0]);
         Assert.Equal(new[] { "Arun Kumar", "Bala Murugan", "Chitra Devi", "Elango Mani", "Deepak Raj" }, Names(page));

@@ -14,8 +14,7 @@ public class TransferTests
     // The room-transfer popup of Arun Kumar, who lives in A101 (Boys Hostel, Block A, A Ground).
     private async Task<PageClient> Opened()
     {
-        PageClient page = await new PageClient(site).Open();
-        await page.Click("btn_go");
+        PageClient page = await new PageClient(site).Listed();
         await page.PostBack("Fpload1", "0,13");
         return page;
     }
