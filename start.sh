@@ -1,8 +1,9 @@
 #!/bin/bash
 # Starts the site on 127.0.0.1 and keeps it up until stopped: mono-fastcgi-server4 runs the ASP.NET
-# application and nginx passes it the requests. SITE_DIR (default: site/ beside this script), PORT
-# (default 8080) and FASTCGI_PORT (default 9000) choose the folder and the loopback ports. The
-# database App_Data/hostel.db is created from db/schema.sql when it is missing.
+# application and nginx passes it the requests; when either ends (a port in use, say), so does the
+# other. SITE_DIR (default: site/ beside this script), PORT (default 8080) and FASTCGI_PORT (default
+# 9000) choose the folder and the loopback ports. The database App_Data/hostel.db is created from
+# db/schema.sql when it is missing.
 set -e
 here=$(cd "$(dirname "$0")" && pwd)
 site=$(cd "${SITE_DIR:-$here/site}" && pwd)
@@ -38,4 +39,4 @@ EOF
 fastcgi-mono-server4 --applications=/:"$site" --socket=tcp:127.0.0.1:"$fastcgi" &
 nginx -c "$run/nginx.conf" -g 'daemon off;' &
 echo "Serving http://127.0.0.1:$port/HostelMod/StudentSearch.aspx"
-wait
+wait -n

@@ -1,3 +1,5 @@
+using System.Diagnostics;
+
 namespace HostelMod.Tests;
 
 [Collection("site")]
@@ -20,5 +22,17 @@ public class PageTests
         Assert.Equal(new[] { "Roll No", "Reg No", "Adm No", "App No", "Name", "Hostel Id" },
             page.Find("ddlrollno")!.QuerySelectorAll("option").Select(option => option.TextContent));
         Assert.Equal("Go", page.Value("btn_go"));
+    }
+
+    [Fact]
+    public void StartEndsWhenItsPortIsInUse()
+    {
+        // The running site already holds this port.
+        using Process second = site.Start(site.PageUri.Port, SiteFixture.FreePort());
+        bool ended = second.WaitForExit(60000);
+        if (!ended)
+            Process.Start("kill", "-TERM " + second.Id).WaitForExit();
+        Assert.True(ended);
+        Assert.NotEqual(0, second.ExitCode);
     }
 }

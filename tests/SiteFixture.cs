@@ -11,7 +11,7 @@ namespace HostelMod.Tests;
 public sealed class SiteFixture : IDisposable
 {
     private readonly Process server;
-    private readonly string site, database, pristine;
+    private readonly string site, database, pristine, startScript;
 
     public SiteFixture()
     {
@@ -31,16 +31,9 @@ public sealed class SiteFixture : IDisposable
         Sqlite(pristine, File.ReadAllText(Path.Combine(root, "db", "schema.sql")) + File.ReadAllText(Path.Combine(root, "tests", "data.sql")));
         ResetData();
 
+        startScript = Path.Combine(root, "start.sh");
         int port = FreePort();
-        ProcessStartInfo start = new("bash", Path.Combine(root, "start.sh")) { RedirectStandardOutput = true, RedirectStandardError = true };
-        start.Environment["SITE_DIR"] = site;
-        start.Environment["PORT"] = port.ToString();
-        start.Environment["FASTCGI_PORT"] = FreePort().ToString();
-        server = Process.Start(start)!;
-        server.OutputDataReceived += (_, _) => { };
-        server.ErrorDataReceived += (_, _) => { };
-        server.BeginOutputReadLine();
-        server.BeginErrorReadLine();
+        server = Start(port, FreePort());
         PageUri = new Uri($"http://127.0.0.1:{port}/HostelMod/StudentSearch.aspx");
 
         using HttpClient http = new();
@@ -60,6 +53,21 @@ public sealed class SiteFixture : IDisposable
     }
 
     public Uri PageUri { get; }
+
+    /// <summary>Runs start.sh on this site's copy with the given loopback ports.</summary>
+    public Process Start(int port, int fastcgiPort)
+    {
+        ProcessStartInfo start = new("bash", startScript) { RedirectStandardOutput = true, RedirectStandardError = true };
+        start.Environment["SITE_DIR"] = site;
+        start.Environment["PORT"] = port.ToString();
+        start.Environment["FASTCGI_PORT"] = fastcgiPort.ToString();
+        Process process = Process.Start(start)!;
+        process.OutputDataReceived += (_, _) => { };
+        process.ErrorDataReceived += (_, _) => { };
+        process.BeginOutputReadLine();
+        process.BeginErrorReadLine();
+        return process;
+    }
 
     /// <summary>Puts back the database of tests/data.sql.</summary>
     public void ResetData() => File.Copy(pristine, database, true);
@@ -85,7 +93,7 @@ public sealed class SiteFixture : IDisposable
             throw new InvalidOperationException("sqlite3 failed");
     }
 
-    private static int FreePort()
+    public static int FreePort()
     {
         TcpListener listener = new(IPAddress.Loopback, 0);
         listener.Start();
