@@ -576,7 +576,6 @@ public partial class HostelMod_StudentSearch : System.Web.UI.Page
         return string.Join(", ", Enumerable.Range(first, count).Select(i => "@p" + i));
     }
 
-    // The database named by the connection string HostelDb, through its provider's factory.
     private static DbCommand Command(DbConnection connection, string sql, object[] values)
     {
         DbCommand command = connection.CreateCommand();
@@ -591,6 +590,7 @@ public partial class HostelMod_StudentSearch : System.Web.UI.Page
         return command;
     }
 
+    // The database named by the connection string HostelDb, through its provider's factory.
     private static DbConnection Open()
     {
         ConnectionStringSettings settings = ConfigurationManager.ConnectionStrings["HostelDb"];

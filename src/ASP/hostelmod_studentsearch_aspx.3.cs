@@ -25,7 +25,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "CalendarExtender1";
-            ((System.Web.UI.ExtenderControl)@__ctrl).TargetControlID = "txtFromDate";
+            @__ctrl.TargetControlID = "txtFromDate";
             // Picked dates are written day first. Any server code that reads txtFromDate must
             // parse with the same order, so "05/03/2024" means 5 March, not May 3.
             @__ctrl.Format = "dd/MM/yyyy";
@@ -127,7 +127,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "CalendarExtender2";
-            ((System.Web.UI.ExtenderControl)@__ctrl).TargetControlID = "txtToDate";
+            @__ctrl.TargetControlID = "txtToDate";
             // Same day-first format as the From Date calendar. Keep the two aligned so a range
             // compares like with like.
             @__ctrl.Format = "dd/MM/yyyy";
@@ -187,7 +187,7 @@ namespace ASP {
             @__ctrl.CssClass = " textbox btn1";
             // The arguments are alpha, red, green, blue: alpha 186 over 0/255/128, a partly
             // transparent green.
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(186)))), ((int)(((byte)(0)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(186, 0, 255, 128);
             // The client check runs first. When valid2() returns false the browser cancels the
             // submit, and btngo1_Click does not run for that click.
             @__ctrl.OnClientClick = "return valid2()";
@@ -846,7 +846,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "CalendarExtender3";
-            ((System.Web.UI.ExtenderControl)@__ctrl).TargetControlID = "txtFromDate1";
+            @__ctrl.TargetControlID = "txtFromDate1";
             // Same day-first format as the other date boxes, so parsing code can be shared.
             @__ctrl.Format = "dd/MM/yyyy";
             return @__ctrl;

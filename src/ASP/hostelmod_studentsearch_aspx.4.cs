@@ -14,8 +14,8 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public hostelmod_studentsearch_aspx() {
-            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/HostelMod/StudentSearch.aspx";
-            if ((global::ASP.hostelmod_studentsearch_aspx.@__initialized == false)) {
+            this.AppRelativeVirtualPath = "~/HostelMod/StudentSearch.aspx";
+            if (!global::ASP.hostelmod_studentsearch_aspx.@__initialized) {
                 // The stored markup is read once per application and shared by every instance.
                 global::ASP.hostelmod_studentsearch_aspx.@__stringResource = this.ReadStringResource();
                 global::ASP.hostelmod_studentsearch_aspx.@__initialized = true;
@@ -111,11 +111,11 @@ namespace ASP {
                     this.__BuildControlLabel13(), this.__BuildControlupdatepanel11(),
                     this.__BuildControllblreason(), this.__BuildControltxt_reason()};
             // One row a field: the caption in the first cell, its box in the second.
-            for (int i = 0; (i < fields.Length); i = (i + 2)) {
+            for (int i = 0; i < fields.Length; i += 2) {
                 @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                            </td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td>\r\n                                "));
                 @__parser.AddParsedSubObject(fields[i]);
                 @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                            </td>\r\n                            <td>\r\n                                "));
-                @__parser.AddParsedSubObject(fields[(i + 1)]);
+                @__parser.AddParsedSubObject(fields[i + 1]);
             }
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                            </td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td colspan=\"2\" style=\"text-align: center\">\r\n                                "));
             @__parser.AddParsedSubObject(this.__BuildControlLbl());

@@ -498,9 +498,9 @@ namespace ASP {
             #line hidden
             
             #line 182 "..\..\hostelmod\studentsearch.aspx"
-            // FilterType is stored as the raw flags value of the enum. Changing the number changes
-            // which character classes are allowed.
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 15)));
+            // FilterType combines flags of the enum; each flag lets one character class through.
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers
+                | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             
             #line default
             #line hidden

@@ -9,7 +9,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public usercontrols_printmaster_ascx() {
-            ((global::System.Web.UI.UserControl)(this)).AppRelativeVirtualPath = "~/UserControls/PrintMaster.ascx";
+            this.AppRelativeVirtualPath = "~/UserControls/PrintMaster.ascx";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
